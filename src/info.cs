@@ -1339,6 +1339,36 @@ namespace VS08_FLPRO_V40
 		}
 
 		/// <summary>
+		/// Shows Module1.CurDevice: maker, type, size, voltage, package and the maker logo, and makes
+		/// visible only the standard package picture for the chip.
+		/// </summary>
+		private void info_Load(object sender, System.EventArgs e)
+		{
+			Module1.Device dev = Module1.CurDevice;
+
+			textBox4.Text = dev.Manuf;
+			textBox3.Text = dev.Type;
+			textBox1.Text = dev.Size;
+			label3.Text = dev.Voltage + "V";
+			label1.Text = dev.Package;
+			DispManufImages(dev.Manuf);
+
+			pictureBox1.Visible = false;
+			pictureBox2.Visible = false;
+			pictureBox3.Visible = false;
+			pictureBox4.Visible = false;
+			if (dev.Type == "I2C EEPROM") {
+				pictureBox3.Visible = true;
+			} else if (dev.Type == "MicroWire") {
+				pictureBox4.Visible = true;
+			} else if (numss(dev.Pins) == 16) {
+				pictureBox2.Visible = true;
+			} else {
+				pictureBox1.Visible = true;
+			}
+		}
+
+		/// <summary>
 		/// Wired to groupBox2.Enter in InitializeComponent; focus entering the group runs nothing.
 		/// </summary>
 		private void groupBox2_Enter(object sender, System.EventArgs e)

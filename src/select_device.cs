@@ -505,6 +505,20 @@ namespace VS08_FLPRO_V40
 			{ pictureBox1.Image = imageListZ.Images[1]; return 1;}
 			else {return 0;}
 		}
+		/// <summary>
+		/// With a chip picked, makes it the current chip, stores 1 in Module1.devSelButton and
+		/// closes; with none picked, does nothing.
+		/// </summary>
+		private void button1_Click(System.Object sender, System.EventArgs e)
+		{
+			if (dev_index_addr >= 0)
+			{
+				Module1.CurDevice = Module1.DevList[dev_index_addr];
+				Module1.devSelButton = 1;
+				this.Close();
+			}
+		}
+
 		private void button2_Click(System.Object sender, System.EventArgs e)
 		{
 			// Stores 2 in Module1.devSelButton before closing, so the value is already set when
@@ -1347,6 +1361,79 @@ namespace VS08_FLPRO_V40
 	#endregion
 
 		/// <summary>
+		/// The chip picked in listDev, as its index in Module1.DevList; -1 while none is picked.
+		/// </summary>
+		private int dev_index_addr = -1;
+
+		/// <summary>
+		/// Lists all makers and the first maker's chips. DevSelupPower is held at 0 while the
+		/// lists fill, and timer1 sets it back to 1.
+		/// </summary>
+		private void select_device_Load(object sender, System.EventArgs e)
+		{
+			Module1.DevSelupPower = 0;
+			radioALL.Checked = true;
+
+			listDev.Items.Clear();
+			listManuf.Items.Clear();
+
+			Manuf_Display();
+			Device_Display();
+			timer1.Enabled = true;
+		}
+
+		/// <summary>
+		/// Returns 1 when the chip is of the checked type and, while ISfind is 1, its name holds the
+		/// search text, case ignored; else 0.
+		/// </summary>
+		private byte device_match(Module1.Device dev)
+		{
+			byte _num = 1;
+
+			foreach (RadioButton radio in groupBox2.Controls)
+			{
+				if (radio.Checked && radio != radioALL && radio.Text != dev.Type) _num = 0;
+			}
+			if (Module1.ISfind == 1 && dev.Name.IndexOf(textSearch.Text, StringComparison.OrdinalIgnoreCase) < 0) _num = 0;
+			return _num;
+		}
+
+		/// <summary>
+		/// Adds every maker with a matching chip to the emptied listManuf, then selects the first
+		/// one and shows its logo.
+		/// </summary>
+		private void Manuf_Display()
+		{
+			foreach (Module1.Device dev in Module1.DevList)
+			{
+				if (device_match(dev) == 1 && !listManuf.Items.Contains(dev.Manuf)) listManuf.Items.Add(dev.Manuf);
+			}
+			textTotalManuf.Text = listManuf.Items.Count.ToString();
+
+			if (listManuf.Items.Count > 0)
+			{
+				listManuf.SelectedIndex = 0;
+				DispManufImages(listManuf.Text);
+				textCurrentManuf.Text = listManuf.SelectedIndex.ToString();
+			}
+		}
+
+		/// <summary>
+		/// Adds the selected maker's matching chips to the emptied listDev; no chip is picked
+		/// afterwards.
+		/// </summary>
+		private void Device_Display()
+		{
+			dev_index_addr = -1;
+			foreach (Module1.Device dev in Module1.DevList)
+			{
+				if (dev.Manuf == listManuf.Text && device_match(dev) == 1) listDev.Items.Add(dev.Name);
+			}
+			textTotalDevice.Text = listDev.Items.Count.ToString();
+			textCurrentDevice.Text = "";
+		}
+
+		/// <summary>
 		/// The six type handlers share the same body, and no type is passed to the display
 		/// routines. With the default AutoCheck, a RadioButton sets Checked before raising Click,
 		/// so the newly chosen button is already checked when this runs.
@@ -1459,6 +1546,65 @@ namespace VS08_FLPRO_V40
 				  if(ptr==0) disp_device_data();
 
             }
+		}
+
+		private void listManuf_Click(object sender, System.EventArgs e)
+		{
+			if (listManuf.Text != "")
+			{
+				DispManufImages(listManuf.Text);
+				textCurrentManuf.Text = listManuf.SelectedIndex.ToString();
+
+				listDev.Items.Clear();
+				Device_Display();
+			}
+		}
+
+		/// <summary>
+		/// Lists again only what matches the search text; ignored while DevSelupPower is 0.
+		/// </summary>
+		private void textSearch_TextChanged(object sender, System.EventArgs e)
+		{
+			if (Module1.DevSelupPower == 0) return;
+
+			if (textSearch.Text != "") Module1.ISfind = 1;
+			else Module1.ISfind = 0;
+
+			listDev.Items.Clear();
+			listManuf.Items.Clear();
+
+			Manuf_Display();
+			Device_Display();
+		}
+
+		/// <summary>
+		/// Finds the selected maker's chip named str in Module1.DevList and remembers it: returns 0,
+		/// or 1 when there is none.
+		/// </summary>
+		private int find_device_index_addr(string str)
+		{
+			for (int i = 0; i < Module1.DevList.Count; i++)
+			{
+				if (Module1.DevList[i].Manuf == listManuf.Text && Module1.DevList[i].Name == str)
+				{
+					dev_index_addr = i;
+					return 0;
+				}
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// Shows the picked chip's pins mode, voltage, device ID and its index in listDev.
+		/// </summary>
+		private void disp_device_data()
+		{
+			Module1.Device dev = Module1.DevList[dev_index_addr];
+
+			textBox1.Text = dev.Pins;
+			textBox2.Text = dev.Voltage;
+			textBox3.Text = dev.ID;
+			textCurrentDevice.Text = listDev.SelectedIndex.ToString();
 		}
 
 		/// <summary>
