@@ -54,7 +54,7 @@ namespace VS08_FLPRO_V40
 		private static List<Device> ReadDevices()
 		{
 			List<Device> list = new List<Device>();
-			string[] lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(Module1).Assembly.Location), "devices.csv"));
+			string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "devices.csv"));
 
 			for (int i = 1; i < lines.Length; i++)
 			{
