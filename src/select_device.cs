@@ -1579,10 +1579,11 @@ namespace VS08_FLPRO_V40
 
 		/// <summary>
 		/// Finds the selected maker's chip named str in Module1.DevList and remembers it: returns 0,
-		/// or 1 when there is none.
+		/// or 1 when there is none, and then no chip is picked.
 		/// </summary>
 		private int find_device_index_addr(string str)
 		{
+			dev_index_addr = -1;
 			for (int i = 0; i < Module1.DevList.Count; i++)
 			{
 				if (Module1.DevList[i].Manuf == listManuf.Text && Module1.DevList[i].Name == str)
@@ -1618,10 +1619,11 @@ namespace VS08_FLPRO_V40
 		}
 		
 		/// <summary>
-		/// Empty: device details are refreshed only from listDev_Click.
+		/// Picks the chip as listDev_Click does, so a chip moved to with the keys is the one OK takes.
 		/// </summary>
 		private void listDev_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			listDev_Click(sender, e);
 		}
 
 

@@ -116,7 +116,8 @@ namespace VS08_FLPRO_V40.Tests
 			{
 				form.Show();
 				ClickManuf(form, "Winbond");
-				ClickDevice(form, "W25N01GV");
+				ClickDevice(form, "W25Q64FV");
+				Get<ListBox>(form, "listDev").SelectedIndex = 2;
 				Get<Button>(form, "button1").PerformClick();
 
 				Assert.Equal("W25N01GV", Module1.CurDevice.Name);
@@ -147,6 +148,13 @@ namespace VS08_FLPRO_V40.Tests
 
 				ClickDevice(form, "AT24C02");
 				ClickManuf(form, "ST");
+				Get<Button>(form, "button1").PerformClick();
+				Assert.True(form.Visible);
+
+				ClickManuf(form, "Winbond");
+				ClickDevice(form, "W25Q64FV");
+				Get<ListBox>(form, "listManuf").SelectedIndex = 6;
+				ClickDevice(form, "W25Q256FV");
 				Get<Button>(form, "button1").PerformClick();
 				Assert.True(form.Visible);
 				Assert.Equal(0, Module1.devSelButton);
