@@ -1534,16 +1534,12 @@ namespace VS08_FLPRO_V40
 
 		private void listDev_Click(object sender, System.EventArgs e)
 		{
-            int ptr;
-
             // An empty Text on either list means no current selection, and nothing is looked up.
             if (listManuf.Text != "" && listDev.Text != "") 
 			{ 
-                  ptr = find_device_index_addr(listDev.Text);
-				  
 				  // Device details are refreshed only when the lookup returns 0. Any other result
 				  // leaves the previous pin mode, voltage and ID showing.
-				  if(ptr==0) disp_device_data();
+				  if(find_device_index_addr(listDev.Text)==0) disp_device_data();
 
             }
 		}
