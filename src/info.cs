@@ -157,10 +157,7 @@ namespace VS08_FLPRO_V40
 		private void DisposeComponents()
 		{
 			if (this.components != null) {
-				IDisposable disposable = this.components;
-				if (disposable != null) {
-					disposable.Dispose();
-				}
+				this.components.Dispose();
 			}
 		}
 
@@ -174,9 +171,8 @@ namespace VS08_FLPRO_V40
 		/// </summary>
 		private void InitializeComponent() //这个做界面的显示
 		{
-			System.ComponentModel.ComponentResourceManager resources = null;
 			this.components = new System.ComponentModel.Container();
-			resources = new System.ComponentModel.ComponentResourceManager(typeof(info));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(info));
 			this.pictureBox4 = new System.Windows.Forms.PictureBox();
 			this.pictureBox3 = new System.Windows.Forms.PictureBox();
 			this.pictureBox2 = new System.Windows.Forms.PictureBox();
