@@ -612,7 +612,7 @@ namespace VS08_FLPRO_V40
 		/// "17" gives 17, while "017", "300", " 5" and null all give 0. A result of 0 therefore
 		/// cannot tell "0" apart from no match.
 		/// </summary>
-		private int numss(string str)  //匹配str和i值，参数是类型字符串
+		private int str_to_num(string str)  //匹配str和i值，参数是类型字符串
 		{
 			for (int i = 0; i < 256; i++) {//对0到255进行循环，每次+1
 				if (str == i.ToString()) {//当参数和i相同时
@@ -1357,7 +1357,7 @@ namespace VS08_FLPRO_V40
 				pictureBox3.Visible = true;
 			} else if (dev.Type == "MicroWire") {
 				pictureBox4.Visible = true;
-			} else if (numss(dev.Pins) == 16) {
+			} else if (str_to_num(dev.Pins) == 16) {
 				pictureBox2.Visible = true;
 			} else {
 				pictureBox1.Visible = true;
